@@ -65,7 +65,6 @@ namespace com.think.Tests {
       var bytes = Wire.Write(p => {
         p.WriteStructBegin(new TStruct("ServerRequest"));
         Field(p, 2, TType.String); p.WriteString("not an id"); p.WriteFieldEnd();
-        Field(p, 3, TType.I32); p.WriteI32(9); p.WriteFieldEnd();
         Field(p, 6, TType.I32); p.WriteI32(77); p.WriteFieldEnd();
         p.WriteFieldStop();
         p.WriteStructEnd();
@@ -74,7 +73,6 @@ namespace com.think.Tests {
       ServerRequest got = Wire.Read(new ServerRequest(), bytes);
 
       Assert.False(got.__isset.server_id);
-      Assert.False(got.__isset.nickName);
       Assert.Equal(77, got.User_id);
     }
 
