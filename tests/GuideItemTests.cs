@@ -13,6 +13,7 @@ namespace com.think.Tests {
 
       Assert.Equal("GuideItem::(id=3, OperationId=12, Type=1, Uid=btnGate, Condition=com.think.manager.guide.Condition, msg=Tap the gate)",
         item.ToString());
+      Assert.Equal("GuideItem::(id=0, OperationId=0, Type=0, Uid=, Condition=, msg=)", new GuideItem().ToString());
     }
   }
 }

@@ -162,11 +162,10 @@ namespace com.think.manager.guide {
 
 		public override string ToString() {
 			StringBuilder sb = new StringBuilder();
-			// Throws NullReferenceException when condition was never set; a null uid or message
-			// appends nothing.
+			// A condition never set, a null uid or a null message appends nothing.
 			sb.Append("GuideItem::(id=").Append(Id).Append(", OperationId=")
 			   .Append(OperationId).Append(", Type=").Append(Type).Append(", Uid=")
-			   .Append(uid).Append(", Condition=").Append(condition.ToString()).Append(", msg=").Append(message)
+			   .Append(uid).Append(", Condition=").Append(condition?.ToString()).Append(", msg=").Append(message)
 			   .Append(")");
 
 			return sb.ToString();
